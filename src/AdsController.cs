@@ -21,7 +21,7 @@ public class AdsController : MonoBehaviour
     {
         BaseGameManager.onGameOver += BaseGameManager_onGameOver;
         BaseGameManager.onResetPin += BaseGameManager_onResetPin;
-        BaseGameManager.onGameStart += BaseGameManager_oGameStart;
+        BaseGameManager.onGameStart += BaseGameManager_onGameStart;
         BaseGameManager.onFlick += BaseGameManager_onFlick;
     }
 
@@ -40,7 +40,7 @@ public class AdsController : MonoBehaviour
         Debug.Log("Flick...");
     }
 
-    void BaseGameManager_oGameStart()
+    void BaseGameManager_onGameStart()
     {
         _isStart--;
         if (_isStart <= 0)
@@ -54,7 +54,7 @@ public class AdsController : MonoBehaviour
     {
         BaseGameManager.onGameOver -= BaseGameManager_onGameOver;
         BaseGameManager.onResetPin -= BaseGameManager_onResetPin;
-        BaseGameManager.onGameStart -= BaseGameManager_oGameStart;
+        BaseGameManager.onGameStart -= BaseGameManager_onGameStart;
         BaseGameManager.onFlick -= BaseGameManager_onFlick;
     }
 
