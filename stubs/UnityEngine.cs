@@ -31,7 +31,7 @@ namespace UnityEngine
         }
 
         private object Call(string methodName, params object[] values) =>
-            GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)?.Invoke(this, values);
+            GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.NonPublic)?.Invoke(this, values);
     }
 
     public class WaitForSeconds(float seconds)
