@@ -4,12 +4,12 @@ using BowlingKit;
 public class AdsController : MonoBehaviour
 {
     /// <summary>
-    /// Countdowns, not flags: each event decrements one, and at zero it resets to its start value
+    /// Countdowns: each event decrements one, and at zero it resets to its start value
     /// and shows an ad. Being static, counts carry over if this object is recreated.
     /// </summary>
-    private static int _isShow = 2;
-    private static int _isResetPin = 6;
-    private static int _isStart = 10;
+    private static int _gameOversLeft = 2;
+    private static int _pinResetsLeft = 6;
+    private static int _startsLeft = 10;
 
     private void Awake()
     {
@@ -27,10 +27,10 @@ public class AdsController : MonoBehaviour
 
     void BaseGameManager_onResetPin()
     {
-        _isResetPin--;
-        if (_isResetPin <= 0)
+        _pinResetsLeft--;
+        if (_pinResetsLeft <= 0)
         {
-            _isResetPin = 6;
+            _pinResetsLeft = 6;
             AdsAdmob.ShowInterstitial();
         }
     }
@@ -42,10 +42,10 @@ public class AdsController : MonoBehaviour
 
     void BaseGameManager_onGameStart()
     {
-        _isStart--;
-        if (_isStart <= 0)
+        _startsLeft--;
+        if (_startsLeft <= 0)
         {
-            _isStart = 10;
+            _startsLeft = 10;
             AdsAdmob.ShowInterstitial();
         }
     }
@@ -60,10 +60,10 @@ public class AdsController : MonoBehaviour
 
     private void BaseGameManager_onGameOver(bool victory)
     {
-        _isShow--;
-        if (_isShow <= 0)
+        _gameOversLeft--;
+        if (_gameOversLeft <= 0)
         {
-            _isShow = 2;
+            _gameOversLeft = 2;
             AdsAdmob.ShowInterstitial();
         }
     }
